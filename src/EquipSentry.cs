@@ -33,7 +33,7 @@ public class EquipSentry : MonoBehaviour
 		// Blocks further clicks until OnEnable runs again.
 		gameObject.collider.enabled = false;
 		myLabel.text = "1x Equipped";
-		PlayerPrefs.SetInt("SentryEquipped", 0);
+		PlayerPrefs.SetInt("SentryEquipped", 1);
 		
 		TotalAmount  = TotalAmount - 1;
 		
